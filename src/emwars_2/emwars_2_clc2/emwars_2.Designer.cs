@@ -1834,6 +1834,7 @@ namespace emwarcalc2
             this.Controls.Add(this.statusStrip1);
             this.Controls.Add(this.tabControl1);
             this.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.KeyPreview = true;
             this.Name = "emwarcaclc2";
             this.Text = "제국전쟁 계산기 - 싸울아비~! 영원하라!";
             this.Load += new System.EventHandler(this.emwarcaclc2_Load);

@@ -149,7 +149,7 @@ namespace emwarcalc2
             string[] array2 = array;
             foreach (string key in array2)
             {
-                if (System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) != 0)
+                if (System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) != 0 && text != "")
                 {
                     string[] array3 = this.ini.IniReadValue(text, key, this.Address).Replace(", ", ",").Split(new char[1]
 					{
@@ -383,6 +383,9 @@ namespace emwarcalc2
         private void arry_calc()
         {
             float[] array = new float[3];
+            //방어시에는 방어연구, 방어통솔
+            TextBox study = this.rdo_arm.Checked ? this.txt_study2 : this.txt_study1;
+            TextBox pw = this.rdo_arm.Checked ? this.txt_pw2 : this.txt_pw1;
 
             float num = this.textboxzero(this.txt_army1.Text) * this.textboxzero(this.txt_att1.Text) 
                 + this.textboxzero(this.txt_army2.Text) * this.textboxzero(this.txt_att2.Text) 
@@ -393,13 +396,13 @@ namespace emwarcalc2
                 + this.textboxzero(this.txt_army7.Text) * this.textboxzero(this.txt_att7.Text)
                 + this.textboxzero(this.txt_army8.Text) * this.textboxzero(this.txt_att8.Text);
 
-            if (!(this.txt_study1.Text != "") || System.Convert.ToInt32(this.txt_study1.Text) == 0)
+            if (!(study.Text != "") || System.Convert.ToInt32(study.Text) == 0)
             {
                 array[0] = 1f;
             }
             else
             {
-                array[0] = 1f + System.Convert.ToSingle(this.txt_study1.Text) / 100f;
+                array[0] = 1f + System.Convert.ToSingle(study.Text) / 100f;
             }
 
             if (this.rdo_arm.Checked)
@@ -424,13 +427,13 @@ namespace emwarcalc2
                 array[1] = System.Convert.ToSingle(this.txt_wat.Text) / 100f;
             }
 
-            if (!(this.txt_pw1.Text != "") || System.Convert.ToInt32(this.txt_pw1.Text) == 0)
+            if (!(pw.Text != "") || System.Convert.ToInt32(pw.Text) == 0)
             {
                 array[2] = 0f;
             }
             else
             {
-                array[2] = System.Convert.ToSingle(this.txt_pw1.Text) / 100f;
+                array[2] = System.Convert.ToSingle(pw.Text) / 100f;
             }
 
             //병력공력
