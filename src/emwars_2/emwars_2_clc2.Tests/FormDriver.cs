@@ -37,8 +37,7 @@ namespace emwarcalc2.Tests
 
         protected void Restart()
         {
-            this.form.Close();
-            this.form.Dispose();
+            this.Dispose();
             this.Start();
         }
 
