@@ -24,6 +24,9 @@ namespace emwarcalc2.Tests
             this.Type("txt_wat", "0");
             this.Click("btn_calc");
             Assert.Contains("병력방력 : 1,200  \r\n추가공력 : 600  \r\n총 방 력 : 1,800", this.Text("txt_result"));
+
+            this.Type("txt_army2", "백");
+            Assert.StartsWith(": 오류내용 : ", this.CloseMessageBox(() => this.Click("btn_calc")));
         }
 
         [Fact]
@@ -49,6 +52,10 @@ namespace emwarcalc2.Tests
             this.Click("btn_calc");
             Assert.Contains("병력공력 : 2,000", this.Text("txt_result"));
 
+            this.Check("rdo_arm", true);
+            Assert.Equal("100", this.Text("txt_wat"));
+            this.Check("rdo_att", true);
+            Assert.Equal("200", this.Text("txt_wat"));
             this.Check("cbx_wat", false);
             Assert.Equal("100", this.Text("txt_wat"));
         }
@@ -78,6 +85,11 @@ namespace emwarcalc2.Tests
             Assert.Equal("철갑상군", this.Text("cb_mobname"));
             Assert.Equal("180", this.Text("txt_mobarm"));
 
+            this.Type("cb_mobname", "");
+            this.Click("btn_mobsave");
+            Assert.Contains("선택몹=철갑상군,3", this.IniLines());
+
+            this.Type("cb_mobname", "철갑상군");
             this.Type("txt_army2", "100");
             this.Check("cbx_mobchk", true);
             this.Click("btn_calc");

@@ -74,11 +74,18 @@ namespace emwarcalc2.Tests
             byte[] before = File.ReadAllBytes(IniPath);
             Assert.Equal("오류: 영웅의 이름은 필수 사항입니다.", this.CloseMessageBox(() => this.AddHero("", "중국")));
             Assert.Equal("오류: 문명 선택은 필수 사항입니다.", this.CloseMessageBox(() => this.AddHero("홍길동", "")));
+            Assert.Equal("오류: 문명 선택은 필수 사항입니다.", this.CloseMessageBox(() => this.AddHero("홍길동", "중궈")));
+            Assert.Equal("오류: 영웅의 이름에는 빈칸을 쓸 수 없습니다.", this.CloseMessageBox(() => this.AddHero("홍 길동", "중국")));
+            Assert.Equal("오류: 통솔이나 연구 설정이 잘못 되었습니다.", this.CloseMessageBox(() => this.AddHero("홍길동", "중국", "열")));
             this.Type("txt_heroname", "");
             Assert.Equal("오류: 삭제할 영웅을 선택하셔야 합니다.", this.CloseMessageBox(() => this.Click("btn_delete")));
             Assert.Equal(before, File.ReadAllBytes(IniPath));
 
-            Assert.Equal("오류: 통솔이나 연구 설정이 잘못 되었습니다.", this.CloseMessageBox(() => this.AddHero("홍길동", "중국", "열")));
+            this.AddHero("홍길동", "중국", "10");
+            this.Pick("lst_character", "홍길동");
+            this.Type("txt_pw1", "열");
+            Assert.Equal("오류: 통솔이나 연구 설정이 잘못 되었습니다.", this.CloseMessageBox(() => this.Click("btn_edit")));
+            Assert.Contains("영웅0=0 홍길동 중국 10 0 0 0 0 0 0 0", this.IniLines());
         }
 
         [Fact]

@@ -22,6 +22,9 @@ namespace emwarcalc2.Tests
             Assert.Equal("60", this.Text("txt_tatt"));
             this.Click("btn_calc_sub");
             Assert.Contains("도적공력 : 600", this.Text("txt_result"));
+
+            this.Type("txt_thief", "열");
+            Assert.StartsWith(": 오류내용 : ", this.CloseMessageBox(() => this.Click("btn_calc_sub")));
         }
 
         [Fact]
@@ -35,6 +38,7 @@ namespace emwarcalc2.Tests
             this.Click("btn_calc_sub");
             Assert.Contains("투석공력 : 250", this.Text("txt_result_sub"));
             Assert.Equal("5", this.Text("txt_dcost1"));
+            Assert.Contains("식량유지 : 5  \r\n금화유지 : 2  ", this.Text("txt_result_sub"));
 
             this.Pick("lst_character_sub", "을");
             this.Click("btn_calc_sub");
@@ -79,6 +83,11 @@ namespace emwarcalc2.Tests
             Clipboard.SetText("42");
             this.PressWithModifier(Keys.Control | Keys.V);
             Assert.Equal("42", this.Text("txt_calc"));
+
+            Clipboard.SetText("열");
+            this.PressWithModifier(Keys.Control | Keys.V);
+            Assert.StartsWith(": 오류내용 : ", this.CloseMessageBox(() => this.Press("txt_calc", Keys.Return)));
+            Assert.Equal("0", this.Text("txt_calc"));
         }
 
         [Fact]

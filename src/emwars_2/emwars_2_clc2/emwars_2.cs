@@ -169,7 +169,11 @@ namespace emwarcalc2
             {
                 MessageBox.Show("영웅의 이름은 필수 사항입니다.", "오류");
             }
-            else if (this.cb_area.Text == "")
+            else if (this.txt_heroname.Text.Contains(" "))
+            {
+                MessageBox.Show("영웅의 이름에는 빈칸을 쓸 수 없습니다.", "오류");
+            }
+            else if (this.cb_area.Text == "" || this.ini.IniReadValue(this.cb_area.Text, "특화병", this.Address) == "")
             {
                 MessageBox.Show("문명 선택은 필수 사항입니다.", "오류");
             }
@@ -177,7 +181,10 @@ namespace emwarcalc2
             {
                 if (str == "추가")
                 {
-                    this.hero_support_textbox_zero();
+                    if (!this.hero_support_textbox_zero())
+                    {
+                        return;
+                    }
                     int num = System.Convert.ToInt16(this.ini.IniReadValue("영웅", "영웅수", this.Address));
                     string value = num + " " + this.txt_heroname.Text + " " + this.cb_area.Text + " " + this.txt_pw1.Text + " " + this.txt_pw2.Text + " " + this.txt_pw3.Text + " " + this.txt_pw4.Text + " " + this.txt_study1.Text + " " + this.txt_study2.Text + " " + this.txt_study3.Text + " " + this.txt_study4.Text;
                     this.ini.IniWriteValue("영웅", "영웅" + num, value, this.Address);
@@ -185,7 +192,10 @@ namespace emwarcalc2
                 }
                 else if (str == "수정")
                 {
-                    this.hero_support_textbox_zero();
+                    if (!this.hero_support_textbox_zero())
+                    {
+                        return;
+                    }
                     int num2 = System.Convert.ToInt16(this.ini.IniReadValue("영웅", "영웅수", this.Address));
                     string value2 = this.hero_num + " " + this.txt_heroname.Text + " " + this.cb_area.Text + " " + this.txt_pw1.Text + " " + this.txt_pw2.Text + " " + this.txt_pw3.Text + " " + this.txt_pw4.Text + " " + this.txt_study1.Text + " " + this.txt_study2.Text + " " + this.txt_study3.Text + " " + this.txt_study4.Text;
                     this.ini.IniWriteValue("영웅", "영웅" + this.hero_num, value2, this.Address);
@@ -206,7 +216,8 @@ namespace emwarcalc2
                             this.ini.IniWriteValue("영웅", "영웅" + i, "", this.Address);
                         }
                     }
-                    this.ini.IniWriteValue("영웅", "영웅" + System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)), "", this.Address);
+                    this.ini.IniWriteValue("영웅", "영웅" + (System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) - 1), "", this.Address);
+                    this.ini.IniWriteValue("영웅", "선택영웅", "", this.Address);
                     this.ini.IniWriteValue("영웅", "영웅수", System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) - 1 + "", this.Address);
                     if (!(System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) > 0))
                     {
@@ -228,8 +239,8 @@ namespace emwarcalc2
             this.lst_chracter_replace();
         }
 
-        //빈 값은 0으로 채우고, 숫자가 아니면 오류 표시
-        private void hero_support_textbox_zero()
+        //빈 값은 0으로 채우고, 숫자가 아니면 오류 표시하고 false 를 리턴
+        private bool hero_support_textbox_zero()
         {
             int num;
             if (this.txt_pw1.Text == "")
@@ -267,7 +278,9 @@ namespace emwarcalc2
             if (!(int.TryParse(this.txt_pw1.Text, out num) && int.TryParse(this.txt_pw2.Text, out num) && int.TryParse(this.txt_pw3.Text, out num) && int.TryParse(this.txt_pw4.Text, out num) && int.TryParse(this.txt_study1.Text, out num) && int.TryParse(this.txt_study2.Text, out num) && int.TryParse(this.txt_study3.Text, out num) && int.TryParse(this.txt_study4.Text, out num)))
             {
                 MessageBox.Show("통솔이나 연구 설정이 잘못 되었습니다.", "오류");
+                return false;
             }
+            return true;
         }
 
         //영웅 목록 다시 가져오기
@@ -580,7 +593,7 @@ namespace emwarcalc2
             {
                 this.txt_dcost1.Text = (this.textboxzero(this.txt_dialysis.Text) * 0.5).ToString("N0");
                 this.txt_dcost2.Text = (this.textboxzero(this.txt_dialysis.Text) * 0.15).ToString("N0");
-                this.cost[0] = this.textboxzero(this.txt_dialysis.Text) * 5f;
+                this.cost[0] = this.textboxzero(this.txt_dialysis.Text) * 0.5f;
                 this.cost[1] = System.Convert.ToSingle(this.textboxzero(this.txt_dialysis.Text) * 0.15);
                 string type2 = "투석";
                 string[] array2 = new string[7];
@@ -703,7 +716,7 @@ namespace emwarcalc2
         private void mob_Set()
         {
             int num = 0;
-            if (int.TryParse(this.txt_mobnum.Text, out num))
+            if (int.TryParse(this.txt_mobnum.Text, out num) && this.ini.IniReadValue("몬스터", this.cb_mobname.Text, this.Address) != "")
             {
                 this.ini.IniWriteValue("몬스터", "선택몹", this.cb_mobname.Text + "," + this.txt_mobnum.Text, this.Address);
                 this.mob_get();
@@ -769,6 +782,10 @@ namespace emwarcalc2
             this.empire_setting();
             this.label20.Text = "술 설정";
             this.cbx_wat.Text = "200%시 체크";
+            if (this.cbx_wat.Checked)
+            {
+                this.cbx_wat_CheckedChanged(sender, e);
+            }
         }
 
         private void rdo_arm_CheckedChanged(object sender, EventArgs e)
@@ -776,6 +793,10 @@ namespace emwarcalc2
             this.empire_setting();
             this.label20.Text = "성벽 설정";
             this.cbx_wat.Text = "100%시 체크";
+            if (this.cbx_wat.Checked)
+            {
+                this.cbx_wat_CheckedChanged(sender, e);
+            }
         }
 
         private void cbx_wat_CheckedChanged(object sender, EventArgs e)
@@ -809,12 +830,26 @@ namespace emwarcalc2
 
         private void btn_calc_Click(object sender, EventArgs e)
         {
-            this.arry_calc();
+            try
+            {
+                this.arry_calc();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("오류내용 : " + ex.Message);
+            }
         }
 
         private void btn_calc_sub_Click(object sender, EventArgs e)
         {
-            this.sub_calc();
+            try
+            {
+                this.sub_calc();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("오류내용 : " + ex.Message);
+            }
         }
 
         private void cb_arm_thi_CheckedChanged(object sender, EventArgs e)
@@ -916,7 +951,7 @@ namespace emwarcalc2
         private void btn_e_Click(object sender, EventArgs e)
         {
             this.free_calc();
-            this.tempnum = System.Convert.ToDecimal(this.txt_calc.Text);
+            decimal.TryParse(this.txt_calc.Text, out this.tempnum);
             this.txt_calc.Text = this.result.ToString("N0");
             this.tempnum = 0;
             this.result = System.Convert.ToDecimal(this.txt_calc.Text);
