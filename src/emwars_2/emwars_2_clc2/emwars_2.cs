@@ -15,7 +15,7 @@ namespace emwarcalc2
         private decimal result = 0;
         private int temp = 0;
         private string tempcalc = "";
-        private bool fristcalc = true;
+        private bool firstcalc = true;
 
         private float[] bread = new float[8];
         private float[] gold = new float[8];
@@ -31,7 +31,7 @@ namespace emwarcalc2
 
         private void emwarcaclc2_Load(object sender, EventArgs e)
         {
-            lst_chracter_replace();
+            lst_character_replace();
             tsp_add("문명", "");
             empire_setting();
             sub_setting();
@@ -236,7 +236,7 @@ namespace emwarcalc2
                 return;
             }
 
-            this.lst_chracter_replace();
+            this.lst_character_replace();
         }
 
         //빈 값은 0으로 채우고, 숫자가 아니면 오류 표시하고 false 를 리턴
@@ -284,7 +284,7 @@ namespace emwarcalc2
         }
 
         //영웅 목록 다시 가져오기
-        private void lst_chracter_replace()
+        private void lst_character_replace()
         {
             int num = System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address));
             if (num != 0)
@@ -393,7 +393,7 @@ namespace emwarcalc2
         }
 
         //병력 계산
-        private void arry_calc()
+        private void army_calc()
         {
             float[] array = new float[3];
             //방어시에는 방어연구, 방어통솔
@@ -456,7 +456,7 @@ namespace emwarcalc2
             //총공력
             this.calc[0] = this.calc[1] + this.calc[2];
 
-            this.cost_clac();
+            this.cost_calc();
 
             if (this.cbx_mobchk.Checked)
             {
@@ -496,7 +496,7 @@ namespace emwarcalc2
         }
 
        //유지비 계산
-        private void cost_clac()
+        private void cost_calc()
         {
             this.cost[0] = 0f;
             this.cost[1] = 0f;
@@ -637,10 +637,10 @@ namespace emwarcalc2
         {
             try
             {
-                if (this.fristcalc)
+                if (this.firstcalc)
                 {
                     this.result = System.Convert.ToDecimal(this.txt_calc.Text.Replace(",", ""));
-                    this.fristcalc = false;
+                    this.firstcalc = false;
                 }
                 else
                 {
@@ -832,7 +832,7 @@ namespace emwarcalc2
         {
             try
             {
-                this.arry_calc();
+                this.army_calc();
             }
             catch (Exception ex)
             {
@@ -917,7 +917,7 @@ namespace emwarcalc2
             this.tempnum = 0;
             this.result = 0;
             this.tempcalc = "";
-            this.fristcalc = true;
+            this.firstcalc = true;
         }
 
         private void btn_p_Click(object sender, EventArgs e)
@@ -955,7 +955,7 @@ namespace emwarcalc2
             this.txt_calc.Text = this.result.ToString("N0");
             this.tempnum = 0;
             this.result = System.Convert.ToDecimal(this.txt_calc.Text);
-            this.fristcalc = true;
+            this.firstcalc = true;
             this.tempcalc = "";
         }
 
