@@ -32,8 +32,8 @@ namespace emwarcalc2.Tests
         {
             this.AddHero("갑", "중국");
             this.AddHero("을", "비잔티움");
-            this.Check("rdo_dia", true);
-            this.Type("txt_dialysis", "10");
+            this.Check("rdo_catapult", true);
+            this.Type("txt_catapult", "10");
             this.Pick("lst_character_sub", "갑");
             this.Click("btn_calc_sub");
             Assert.Contains("투석공력 : 250", this.Text("txt_result_sub"));

@@ -104,7 +104,7 @@ namespace emwarcalc2
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.txt_dcost2 = new System.Windows.Forms.TextBox();
             this.txt_dcost1 = new System.Windows.Forms.TextBox();
-            this.txt_dialysis = new System.Windows.Forms.TextBox();
+            this.txt_catapult = new System.Windows.Forms.TextBox();
             this.txt_dcost = new System.Windows.Forms.TextBox();
             this.txt_datt = new System.Windows.Forms.TextBox();
             this.label30 = new System.Windows.Forms.Label();
@@ -120,7 +120,7 @@ namespace emwarcalc2
             this.btn_calc_sub = new System.Windows.Forms.Button();
             this.groupBox3 = new System.Windows.Forms.GroupBox();
             this.cb_arm_thi = new System.Windows.Forms.CheckBox();
-            this.rdo_dia = new System.Windows.Forms.RadioButton();
+            this.rdo_catapult = new System.Windows.Forms.RadioButton();
             this.rdo_thi = new System.Windows.Forms.RadioButton();
             this.txt_result_sub = new System.Windows.Forms.TextBox();
             this.lst_character_sub = new System.Windows.Forms.ListBox();
@@ -929,7 +929,7 @@ namespace emwarcalc2
             // 
             this.tabPage3.Controls.Add(this.txt_dcost2);
             this.tabPage3.Controls.Add(this.txt_dcost1);
-            this.tabPage3.Controls.Add(this.txt_dialysis);
+            this.tabPage3.Controls.Add(this.txt_catapult);
             this.tabPage3.Controls.Add(this.txt_dcost);
             this.tabPage3.Controls.Add(this.txt_datt);
             this.tabPage3.Controls.Add(this.label30);
@@ -973,13 +973,13 @@ namespace emwarcalc2
             this.txt_dcost1.TabIndex = 17;
             this.txt_dcost1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // txt_dialysis
+            // txt_catapult
             // 
-            this.txt_dialysis.Location = new System.Drawing.Point(77, 107);
-            this.txt_dialysis.Name = "txt_dialysis";
-            this.txt_dialysis.Size = new System.Drawing.Size(90, 21);
-            this.txt_dialysis.TabIndex = 16;
-            this.txt_dialysis.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.txt_catapult.Location = new System.Drawing.Point(77, 107);
+            this.txt_catapult.Name = "txt_catapult";
+            this.txt_catapult.Size = new System.Drawing.Size(90, 21);
+            this.txt_catapult.TabIndex = 16;
+            this.txt_catapult.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
             // txt_dcost
             // 
@@ -1101,7 +1101,7 @@ namespace emwarcalc2
             // groupBox3
             // 
             this.groupBox3.Controls.Add(this.cb_arm_thi);
-            this.groupBox3.Controls.Add(this.rdo_dia);
+            this.groupBox3.Controls.Add(this.rdo_catapult);
             this.groupBox3.Controls.Add(this.rdo_thi);
             this.groupBox3.Location = new System.Drawing.Point(267, 138);
             this.groupBox3.Name = "groupBox3";
@@ -1121,15 +1121,15 @@ namespace emwarcalc2
             this.cb_arm_thi.UseVisualStyleBackColor = true;
             this.cb_arm_thi.CheckedChanged += new System.EventHandler(this.cb_arm_thi_CheckedChanged);
             // 
-            // rdo_dia
+            // rdo_catapult
             // 
-            this.rdo_dia.AutoSize = true;
-            this.rdo_dia.Location = new System.Drawing.Point(16, 46);
-            this.rdo_dia.Name = "rdo_dia";
-            this.rdo_dia.Size = new System.Drawing.Size(47, 16);
-            this.rdo_dia.TabIndex = 1;
-            this.rdo_dia.Text = "투석";
-            this.rdo_dia.UseVisualStyleBackColor = true;
+            this.rdo_catapult.AutoSize = true;
+            this.rdo_catapult.Location = new System.Drawing.Point(16, 46);
+            this.rdo_catapult.Name = "rdo_catapult";
+            this.rdo_catapult.Size = new System.Drawing.Size(47, 16);
+            this.rdo_catapult.TabIndex = 1;
+            this.rdo_catapult.Text = "투석";
+            this.rdo_catapult.UseVisualStyleBackColor = true;
             // 
             // rdo_thi
             // 
@@ -1975,13 +1975,13 @@ namespace emwarcalc2
         private System.Windows.Forms.Label label29;
         private System.Windows.Forms.TextBox txt_dcost2;
         private System.Windows.Forms.TextBox txt_dcost1;
-        private System.Windows.Forms.TextBox txt_dialysis;
+        private System.Windows.Forms.TextBox txt_catapult;
         private System.Windows.Forms.TextBox txt_dcost;
         private System.Windows.Forms.TextBox txt_datt;
         private System.Windows.Forms.Label label30;
         private System.Windows.Forms.TextBox txt_tcost2;
         private System.Windows.Forms.TextBox txt_tcost1;
-        private System.Windows.Forms.RadioButton rdo_dia;
+        private System.Windows.Forms.RadioButton rdo_catapult;
         private System.Windows.Forms.RadioButton rdo_thi;
         private System.Windows.Forms.CheckBox cb_arm_thi;
         private System.Windows.Forms.Button btn_0;

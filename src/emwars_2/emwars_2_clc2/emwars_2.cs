@@ -557,17 +557,17 @@ namespace emwarcalc2
                 }
             }
 
-            else if (this.rdo_dia.Checked)
+            else if (this.rdo_catapult.Checked)
             {
                 if (this.cb_area.Text == "비잔티움")
                 {
-                    this.calc[1] = this.textboxzero(this.txt_dialysis.Text) * 30f * (1f + this.textboxzero(this.txt_study4.Text) / 100f);
-                    this.calc[2] = this.textboxzero(this.txt_dialysis.Text) * 30f * (1f + this.textboxzero(this.txt_study4.Text) / 100f) * (this.textboxzero(this.txt_pw4.Text) / 100f);
+                    this.calc[1] = this.textboxzero(this.txt_catapult.Text) * 30f * (1f + this.textboxzero(this.txt_study4.Text) / 100f);
+                    this.calc[2] = this.textboxzero(this.txt_catapult.Text) * 30f * (1f + this.textboxzero(this.txt_study4.Text) / 100f) * (this.textboxzero(this.txt_pw4.Text) / 100f);
                 }
                 else
                 {
-                    this.calc[1] = this.textboxzero(this.txt_dialysis.Text) * 25f * (1f + this.textboxzero(this.txt_study4.Text) / 100f);
-                    this.calc[2] = this.textboxzero(this.txt_dialysis.Text) * 25f * (1f + this.textboxzero(this.txt_study4.Text) / 100f) * (this.textboxzero(this.txt_pw4.Text) / 100f);
+                    this.calc[1] = this.textboxzero(this.txt_catapult.Text) * 25f * (1f + this.textboxzero(this.txt_study4.Text) / 100f);
+                    this.calc[2] = this.textboxzero(this.txt_catapult.Text) * 25f * (1f + this.textboxzero(this.txt_study4.Text) / 100f) * (this.textboxzero(this.txt_pw4.Text) / 100f);
                 }
             }
             this.calc[0] = this.calc[1] + this.calc[2];
@@ -589,12 +589,12 @@ namespace emwarcalc2
                 this.result_Add(type, string.Concat(array));
                 this.tsp_add("정보", "도적 계산이 완료되었습니다.");
             }
-            else if (this.rdo_dia.Checked)
+            else if (this.rdo_catapult.Checked)
             {
-                this.txt_dcost1.Text = (this.textboxzero(this.txt_dialysis.Text) * 0.5).ToString("N0");
-                this.txt_dcost2.Text = (this.textboxzero(this.txt_dialysis.Text) * 0.15).ToString("N0");
-                this.cost[0] = this.textboxzero(this.txt_dialysis.Text) * 0.5f;
-                this.cost[1] = System.Convert.ToSingle(this.textboxzero(this.txt_dialysis.Text) * 0.15);
+                this.txt_dcost1.Text = (this.textboxzero(this.txt_catapult.Text) * 0.5).ToString("N0");
+                this.txt_dcost2.Text = (this.textboxzero(this.txt_catapult.Text) * 0.15).ToString("N0");
+                this.cost[0] = this.textboxzero(this.txt_catapult.Text) * 0.5f;
+                this.cost[1] = System.Convert.ToSingle(this.textboxzero(this.txt_catapult.Text) * 0.15);
                 string type2 = "투석";
                 string[] array2 = new string[7];
                 array2[0] = "투석공력 : ";
