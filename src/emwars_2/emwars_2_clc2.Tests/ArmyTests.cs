@@ -33,7 +33,7 @@ namespace emwarcalc2.Tests
         public void Defence_adds_towers_and_the_wall_percent()
         {
             this.Check("rdo_arm", true);
-            Assert.Equal("성벽 설정", this.Text("label20"));
+            Assert.Equal("성벽 설정", this.Text("lbl_wat"));
             Assert.Equal("100", this.Text("txt_att9"));
             this.Type("txt_army2", "100");
             this.Type("txt_army9", "2");

@@ -99,7 +99,7 @@ namespace emwarcalc2.Tests
             Assert.Equal("비잔티움", this.Text("cb_area"));
             Assert.Equal("5", this.Text("txt_pw3"));
             Assert.Equal("4", this.Text("txt_study4"));
-            Assert.Equal("카타프락트", this.Text("label1"));
+            Assert.Equal("카타프락트", this.Text("lbl_special"));
             Assert.Equal("27", this.Text("txt_att1"));
             Assert.Equal("3, 6", this.Text("txt_cost1"));
             Assert.Equal("30", this.Text("txt_datt"));
@@ -108,7 +108,7 @@ namespace emwarcalc2.Tests
 
             this.Restart();
             Assert.Equal("을", this.Get<ListBox>("lst_character_main").SelectedItem);
-            Assert.Equal("카타프락트", this.Text("label1"));
+            Assert.Equal("카타프락트", this.Text("lbl_special"));
             Assert.Equal("27", this.Text("txt_att1"));
         }
     }

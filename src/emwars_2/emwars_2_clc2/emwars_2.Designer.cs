@@ -44,7 +44,7 @@ namespace emwarcalc2
             this.label21 = new System.Windows.Forms.Label();
             this.cbx_wat = new System.Windows.Forms.CheckBox();
             this.txt_wat = new System.Windows.Forms.TextBox();
-            this.label20 = new System.Windows.Forms.Label();
+            this.lbl_wat = new System.Windows.Forms.Label();
             this.rdo_arm = new System.Windows.Forms.RadioButton();
             this.rdo_att = new System.Windows.Forms.RadioButton();
             this.lst_character_main = new System.Windows.Forms.ListBox();
@@ -52,7 +52,7 @@ namespace emwarcalc2
             this.txt_result = new System.Windows.Forms.TextBox();
             this.txt_army9 = new System.Windows.Forms.TextBox();
             this.txt_att9 = new System.Windows.Forms.TextBox();
-            this.label9 = new System.Windows.Forms.Label();
+            this.lbl_tower = new System.Windows.Forms.Label();
             this.txt_cost8_2 = new System.Windows.Forms.TextBox();
             this.txt_cost8_1 = new System.Windows.Forms.TextBox();
             this.txt_army8 = new System.Windows.Forms.TextBox();
@@ -100,7 +100,7 @@ namespace emwarcalc2
             this.txt_army1 = new System.Windows.Forms.TextBox();
             this.txt_cost1 = new System.Windows.Forms.TextBox();
             this.txt_att1 = new System.Windows.Forms.TextBox();
-            this.label1 = new System.Windows.Forms.Label();
+            this.lbl_special = new System.Windows.Forms.Label();
             this.tabPage3 = new System.Windows.Forms.TabPage();
             this.txt_dcost2 = new System.Windows.Forms.TextBox();
             this.txt_dcost1 = new System.Windows.Forms.TextBox();
@@ -232,7 +232,7 @@ namespace emwarcalc2
             this.tabPage1.Controls.Add(this.txt_result);
             this.tabPage1.Controls.Add(this.txt_army9);
             this.tabPage1.Controls.Add(this.txt_att9);
-            this.tabPage1.Controls.Add(this.label9);
+            this.tabPage1.Controls.Add(this.lbl_tower);
             this.tabPage1.Controls.Add(this.txt_cost8_2);
             this.tabPage1.Controls.Add(this.txt_cost8_1);
             this.tabPage1.Controls.Add(this.txt_army8);
@@ -280,7 +280,7 @@ namespace emwarcalc2
             this.tabPage1.Controls.Add(this.txt_army1);
             this.tabPage1.Controls.Add(this.txt_cost1);
             this.tabPage1.Controls.Add(this.txt_att1);
-            this.tabPage1.Controls.Add(this.label1);
+            this.tabPage1.Controls.Add(this.lbl_special);
             this.tabPage1.Location = new System.Drawing.Point(4, 28);
             this.tabPage1.Name = "tabPage1";
             this.tabPage1.Padding = new System.Windows.Forms.Padding(3);
@@ -339,7 +339,7 @@ namespace emwarcalc2
             this.groupBox2.Controls.Add(this.label21);
             this.groupBox2.Controls.Add(this.cbx_wat);
             this.groupBox2.Controls.Add(this.txt_wat);
-            this.groupBox2.Controls.Add(this.label20);
+            this.groupBox2.Controls.Add(this.lbl_wat);
             this.groupBox2.Controls.Add(this.rdo_arm);
             this.groupBox2.Controls.Add(this.rdo_att);
             this.groupBox2.Location = new System.Drawing.Point(267, 138);
@@ -377,14 +377,14 @@ namespace emwarcalc2
             this.txt_wat.TabIndex = 3;
             this.txt_wat.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             // 
-            // label20
+            // lbl_wat
             // 
-            this.label20.AutoSize = true;
-            this.label20.Location = new System.Drawing.Point(102, 18);
-            this.label20.Name = "label20";
-            this.label20.Size = new System.Drawing.Size(45, 12);
-            this.label20.TabIndex = 2;
-            this.label20.Text = "술 설정";
+            this.lbl_wat.AutoSize = true;
+            this.lbl_wat.Location = new System.Drawing.Point(102, 18);
+            this.lbl_wat.Name = "lbl_wat";
+            this.lbl_wat.Size = new System.Drawing.Size(45, 12);
+            this.lbl_wat.TabIndex = 2;
+            this.lbl_wat.Text = "술 설정";
             // 
             // rdo_arm
             // 
@@ -460,14 +460,14 @@ namespace emwarcalc2
             this.txt_att9.TabStop = false;
             this.txt_att9.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // label9
+            // lbl_tower
             // 
-            this.label9.AutoSize = true;
-            this.label9.Location = new System.Drawing.Point(13, 416);
-            this.label9.Name = "label9";
-            this.label9.Size = new System.Drawing.Size(29, 12);
-            this.label9.TabIndex = 48;
-            this.label9.Text = "타워";
+            this.lbl_tower.AutoSize = true;
+            this.lbl_tower.Location = new System.Drawing.Point(13, 416);
+            this.lbl_tower.Name = "lbl_tower";
+            this.lbl_tower.Size = new System.Drawing.Size(29, 12);
+            this.lbl_tower.TabIndex = 48;
+            this.lbl_tower.Text = "타워";
             // 
             // txt_cost8_2
             // 
@@ -916,14 +916,14 @@ namespace emwarcalc2
             this.txt_att1.TabStop = false;
             this.txt_att1.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             // 
-            // label1
+            // lbl_special
             // 
-            this.label1.AutoSize = true;
-            this.label1.Location = new System.Drawing.Point(13, 42);
-            this.label1.Name = "label1";
-            this.label1.Size = new System.Drawing.Size(38, 12);
-            this.label1.TabIndex = 0;
-            this.label1.Text = "label1";
+            this.lbl_special.AutoSize = true;
+            this.lbl_special.Location = new System.Drawing.Point(13, 42);
+            this.lbl_special.Name = "lbl_special";
+            this.lbl_special.Size = new System.Drawing.Size(38, 12);
+            this.lbl_special.TabIndex = 0;
+            this.lbl_special.Text = "label1";
             // 
             // tabPage3
             // 
@@ -1870,7 +1870,7 @@ namespace emwarcalc2
         private System.Windows.Forms.TabPage tabPage1;
         private System.Windows.Forms.TextBox txt_army9;
         private System.Windows.Forms.TextBox txt_att9;
-        private System.Windows.Forms.Label label9;
+        private System.Windows.Forms.Label lbl_tower;
         private System.Windows.Forms.TextBox txt_cost8_2;
         private System.Windows.Forms.TextBox txt_cost8_1;
         private System.Windows.Forms.TextBox txt_army8;
@@ -1918,7 +1918,7 @@ namespace emwarcalc2
         private System.Windows.Forms.TextBox txt_army1;
         private System.Windows.Forms.TextBox txt_cost1;
         private System.Windows.Forms.TextBox txt_att1;
-        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.Label lbl_special;
         private System.Windows.Forms.TextBox txt_result;
         private System.Windows.Forms.Button btn_calc;
         private System.Windows.Forms.StatusStrip statusStrip1;
@@ -1954,7 +1954,7 @@ namespace emwarcalc2
         private System.Windows.Forms.RadioButton rdo_arm;
         private System.Windows.Forms.RadioButton rdo_att;
         private System.Windows.Forms.TextBox txt_wat;
-        private System.Windows.Forms.Label label20;
+        private System.Windows.Forms.Label lbl_wat;
         private System.Windows.Forms.CheckBox cbx_wat;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label label23;

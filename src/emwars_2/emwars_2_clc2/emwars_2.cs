@@ -96,10 +96,10 @@ namespace emwarcalc2
 
             if (this.rdo_att.Checked)
             {
-                this.label9.Hide();
+                this.lbl_tower.Hide();
                 this.txt_att9.Hide();
                 this.txt_army9.Hide();
-                this.label1.Text = this.ini.IniReadValue(text, "특화병", this.Address);
+                this.lbl_special.Text = this.ini.IniReadValue(text, "특화병", this.Address);
                 this.txt_att1.Text = this.ini.IniReadValue(text, "특화병공", this.Address);
                 this.txt_att2.Text = this.ini.IniReadValue(text, "검사공", this.Address);
                 this.txt_att3.Text = this.ini.IniReadValue(text, "궁수공", this.Address);
@@ -111,10 +111,10 @@ namespace emwarcalc2
             }
             else if (this.rdo_arm.Checked)
             {
-                this.label9.Show();
+                this.lbl_tower.Show();
                 this.txt_att9.Show();
                 this.txt_army9.Show();
-                this.label1.Text = this.ini.IniReadValue(text, "특화병", this.Address);
+                this.lbl_special.Text = this.ini.IniReadValue(text, "특화병", this.Address);
                 this.txt_att1.Text = this.ini.IniReadValue(text, "특화병방", this.Address);
                 this.txt_att2.Text = this.ini.IniReadValue(text, "검사방", this.Address);
                 this.txt_att3.Text = this.ini.IniReadValue(text, "궁수방", this.Address);
@@ -780,7 +780,7 @@ namespace emwarcalc2
         private void rdo_att_CheckedChanged(object sender, EventArgs e)
         {
             this.empire_setting();
-            this.label20.Text = "술 설정";
+            this.lbl_wat.Text = "술 설정";
             this.cbx_wat.Text = "200%시 체크";
             if (this.cbx_wat.Checked)
             {
@@ -791,7 +791,7 @@ namespace emwarcalc2
         private void rdo_arm_CheckedChanged(object sender, EventArgs e)
         {
             this.empire_setting();
-            this.label20.Text = "성벽 설정";
+            this.lbl_wat.Text = "성벽 설정";
             this.cbx_wat.Text = "100%시 체크";
             if (this.cbx_wat.Checked)
             {
