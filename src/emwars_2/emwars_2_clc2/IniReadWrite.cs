@@ -32,7 +32,7 @@ namespace emwarcalc2
         public string IniReadValue(string Section, string Key, string Path)
         {
             StringBuilder temp = new StringBuilder(255);
-            int i = GetPrivateProfileString(Section, Key, "", temp, 255, Path);
+            GetPrivateProfileString(Section, Key, "", temp, 255, Path);
             return temp.ToString();
         }
     } 

@@ -68,13 +68,11 @@ namespace emwarcalc2
         //하단 상태바에 내용 보이기.
         private void tsp_add(string str, string str2)
         {
-            string a = str;
-
-            if (a != null)
+            if (str != null)
             {
-                if (!(a == "문명"))
+                if (str != "문명")
                 {
-                    if (!(a == "정보"))
+                    if (str != "정보")
                     {
                         return;
                     }
@@ -146,15 +144,11 @@ namespace emwarcalc2
 				"전투농부유지"
 			};
             int num = 0;
-            string[] array2 = array;
-            foreach (string key in array2)
+            foreach (string key in array)
             {
                 if (System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) != 0 && text != "")
                 {
-                    string[] array3 = this.ini.IniReadValue(text, key, this.Address).Replace(", ", ",").Split(new char[1]
-					{
-						','
-					});
+                    string[] array3 = this.ini.IniReadValue(text, key, this.Address).Replace(", ", ",").Split(',');
                     this.bread[num] = System.Convert.ToSingle(array3[0]);
                     this.gold[num] = System.Convert.ToSingle(array3[1]);
                     num++;
@@ -196,19 +190,14 @@ namespace emwarcalc2
                     {
                         return;
                     }
-                    int num2 = System.Convert.ToInt16(this.ini.IniReadValue("영웅", "영웅수", this.Address));
                     string value2 = this.hero_num + " " + this.txt_heroname.Text + " " + this.cb_area.Text + " " + this.txt_pw1.Text + " " + this.txt_pw2.Text + " " + this.txt_pw3.Text + " " + this.txt_pw4.Text + " " + this.txt_study1.Text + " " + this.txt_study2.Text + " " + this.txt_study3.Text + " " + this.txt_study4.Text;
                     this.ini.IniWriteValue("영웅", "영웅" + this.hero_num, value2, this.Address);
                 }
                 else if (str == "삭제")
                 {
-                    string[] array = new string[11];
                     for (int i = this.hero_num + 1; i < System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)); i++)
                     {
-                        array = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(new char[1]
-						{
-							' '
-						});
+                        string[] array = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(' ');
                         string value3 = System.Convert.ToInt16(array[0]) - 1 + " " + array[1] + " " + array[2] + " " + array[3] + " " + array[4] + " " + array[5] + " " + array[6] + " " + array[7] + " " + array[8] + " " + array[9] + " " + array[10];
                         this.ini.IniWriteValue("영웅", "영웅" + (i - 1), value3, this.Address);
                         if (i + 1 == System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)))
@@ -219,7 +208,7 @@ namespace emwarcalc2
                     this.ini.IniWriteValue("영웅", "영웅" + (System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) - 1), "", this.Address);
                     this.ini.IniWriteValue("영웅", "선택영웅", "", this.Address);
                     this.ini.IniWriteValue("영웅", "영웅수", System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) - 1 + "", this.Address);
-                    if (!(System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) > 0))
+                    if (System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) <= 0)
                     {
                         this.ini.IniWriteValue("영웅", "영웅수", "0", this.Address);
                         this.ini.IniWriteValue("영웅", "선택영웅", "", this.Address);
@@ -291,26 +280,19 @@ namespace emwarcalc2
             {
                 if (num > 0)
                 {
-                    string[] array = new string[num];
                     this.lst_character.Items.Clear();
                     this.lst_character_main.Items.Clear();
                     this.lst_character_sub.Items.Clear();
                     for (int i = 0; i < num; i++)
                     {
-                        string[] array2 = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(new char[1]
-						{
-							' '
-						});
+                        string[] array2 = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(' ');
                         this.lst_character.Items.Add(array2[1]);
                         this.lst_character_main.Items.Add(array2[1]);
                         this.lst_character_sub.Items.Add(array2[1]);
                     }
                     if (this.ini.IniReadValue("영웅", "선택영웅", this.Address) != "")
                     {
-                        string[] array3 = this.ini.IniReadValue("영웅", "영웅" + System.Convert.ToInt16(this.ini.IniReadValue("영웅", "선택영웅", this.Address)), this.Address).Split(new char[1]
-						{
-							' '
-						});
+                        string[] array3 = this.ini.IniReadValue("영웅", "영웅" + System.Convert.ToInt16(this.ini.IniReadValue("영웅", "선택영웅", this.Address)), this.Address).Split(' ');
                         this.lst_character.SelectedItem = array3[1];
                         this.lst_character_main.SelectedItem = array3[1];
                         this.hero_num = System.Convert.ToInt16(array3[0]);
@@ -338,14 +320,10 @@ namespace emwarcalc2
                 //num = 2 : 정보탭 영웅 리스트 선택
                 //num = 3 : 도적/투석/계산 영웅 선택
                 int num2 = System.Convert.ToInt16(this.ini.IniReadValue("영웅", "영웅수", this.Address));
-                string[] array = new string[11];
                 string text = "";
                 for (int i = 0; i < num2; i++)
                 {
-                    string[] array2 = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(new char[1]
-					{
-						' '
-					});
+                    string[] array2 = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(' ');
                     if (num == 1)
                     {
                         text = this.lst_character_main.SelectedItem.ToString();
@@ -409,7 +387,7 @@ namespace emwarcalc2
                 + this.textboxzero(this.txt_army7.Text) * this.textboxzero(this.txt_att7.Text)
                 + this.textboxzero(this.txt_army8.Text) * this.textboxzero(this.txt_att8.Text);
 
-            if (!(study.Text != "") || System.Convert.ToInt32(study.Text) == 0)
+            if (study.Text == "" || System.Convert.ToInt32(study.Text) == 0)
             {
                 array[0] = 1f;
             }
@@ -422,7 +400,7 @@ namespace emwarcalc2
             {
                 num += this.textboxzero(this.txt_army9.Text) * this.textboxzero(this.txt_att9.Text);
 
-                if (!(this.txt_wat.Text != "") || System.Convert.ToInt32(this.txt_wat.Text) == 0)
+                if (this.txt_wat.Text == "" || System.Convert.ToInt32(this.txt_wat.Text) == 0)
                 {
                     array[1] = 1f;
                 }
@@ -431,7 +409,7 @@ namespace emwarcalc2
                     array[1] = 1f + System.Convert.ToSingle(this.txt_wat.Text) / 100f;
                 }
             }
-            else if (!(this.txt_wat.Text != "") || System.Convert.ToInt32(this.txt_wat.Text) == 0)
+            else if (this.txt_wat.Text == "" || System.Convert.ToInt32(this.txt_wat.Text) == 0)
             {
                 array[1] = 1f;
             }
@@ -440,7 +418,7 @@ namespace emwarcalc2
                 array[1] = System.Convert.ToSingle(this.txt_wat.Text) / 100f;
             }
 
-            if (!(pw.Text != "") || System.Convert.ToInt32(pw.Text) == 0)
+            if (pw.Text == "" || System.Convert.ToInt32(pw.Text) == 0)
             {
                 array[2] = 0f;
             }
@@ -524,7 +502,7 @@ namespace emwarcalc2
         /// </summary>
         private float cost_textboxzero(string type, string str, float flo)
         {
-            if (!(str != ""))
+            if (str == "")
             {
                 return 0f;
             }
@@ -577,16 +555,10 @@ namespace emwarcalc2
                 this.txt_tcost2.Text = (this.textboxzero(this.txt_thief.Text) * 25f).ToString("N0");
                 this.cost[0] = System.Convert.ToSingle(this.txt_tcost1.Text);
                 this.cost[1] = System.Convert.ToSingle(this.txt_tcost2.Text);
-                string type = "도적";
-                string[] array = new string[7];
-                array[0] = "도적공력 : ";
-                array[1] = this.calc[1].ToString("N0");
-                array[2] = "  \r\n추가공력 : ";
-                array[3] = this.calc[2].ToString("N0");
-                array[4] = "  \r\n총 공 력 : ";
-                array[5] = this.calc[0].ToString("N0");
-                array[6] = "  ";
-                this.result_Add(type, string.Concat(array));
+                this.result_Add("도적",
+                    "도적공력 : " + this.calc[1].ToString("N0") +
+                    "  \r\n추가공력 : " + this.calc[2].ToString("N0") +
+                    "  \r\n총 공 력 : " + this.calc[0].ToString("N0") + "  ");
                 this.tsp_add("정보", "도적 계산이 완료되었습니다.");
             }
             else if (this.rdo_catapult.Checked)
@@ -595,16 +567,10 @@ namespace emwarcalc2
                 this.txt_dcost2.Text = (this.textboxzero(this.txt_catapult.Text) * 0.15).ToString("N0");
                 this.cost[0] = this.textboxzero(this.txt_catapult.Text) * 0.5f;
                 this.cost[1] = System.Convert.ToSingle(this.textboxzero(this.txt_catapult.Text) * 0.15);
-                string type2 = "투석";
-                string[] array2 = new string[7];
-                array2[0] = "투석공력 : ";
-                array2[1] = this.calc[1].ToString("N0");
-                array2[2] = "  \r\n추가공력 : ";
-                array2[3] = this.calc[2].ToString("N0");
-                array2[4] = "  \r\n총 공 력 : ";
-                array2[5] = this.calc[0].ToString("N0");
-                array2[6] = "  ";
-                this.result_Add(type2, string.Concat(array2));
+                this.result_Add("투석",
+                    "투석공력 : " + this.calc[1].ToString("N0") +
+                    "  \r\n추가공력 : " + this.calc[2].ToString("N0") +
+                    "  \r\n총 공 력 : " + this.calc[0].ToString("N0") + "  ");
                 this.tsp_add("정보", "투석 계산이 완료되었습니다.");
             }
         }
@@ -644,10 +610,9 @@ namespace emwarcalc2
                 }
                 else
                 {
-                    string text = this.tempcalc;
-                    if (text != null)
+                    if (this.tempcalc != null)
                     {
-                        switch (text)
+                        switch (this.tempcalc)
                         {
                             case "+":
                                 this.tempnum = System.Convert.ToDecimal(this.txt_calc.Text);
@@ -725,14 +690,10 @@ namespace emwarcalc2
 
         private void mob_get()
         {
-            string[] array = new string[2];
             string text = this.ini.IniReadValue("몬스터", "선택몹", this.Address).Trim();
             if (text != "")
             {
-                array = text.Split(new char[1]
-				{
-					','
-				});
+                string[] array = text.Split(',');
                 this.cb_mobname.Text = array[0];
                 this.txt_mobnum.Text = array[1];
                 this.txt_mobarm.Text = (System.Convert.ToInt32(array[1]) * System.Convert.ToInt32(this.ini.IniReadValue("몬스터", array[0], this.Address))).ToString("N0");
@@ -1005,9 +966,9 @@ namespace emwarcalc2
             if (!this.txt_calc.ContainsFocus)
             {
 
-                if (!(this.tabPage1.ContainsFocus))
+                if (!this.tabPage1.ContainsFocus)
                 {
-                    if (!(this.tabPage3.ContainsFocus))
+                    if (!this.tabPage3.ContainsFocus)
                     {
                         return;
                     }
@@ -1125,7 +1086,7 @@ namespace emwarcalc2
                                                                             {
                                                                                 if (e.Control && e.KeyCode == Keys.V)
                                                                                 {
-                                                                                    this.txt_calc.Text = Clipboard.GetText().ToString();
+                                                                                    this.txt_calc.Text = Clipboard.GetText();
                                                                                 }
                                                                                 else
                                                                                 {
