@@ -132,7 +132,7 @@ namespace emwarcalc2
             this.txt_cost6.Text = this.ini.IniReadValue(text, "장창병유지", this.Address);
             this.txt_cost7.Text = this.ini.IniReadValue(text, "석궁사수유지", this.Address);
             this.txt_cost8.Text = this.ini.IniReadValue(text, "전투농부유지", this.Address);
-            string[] array = new string[8]
+            string[] keys = new string[8]
 			{
 				"특화병유지",
 				"검사유지",
@@ -144,13 +144,13 @@ namespace emwarcalc2
 				"전투농부유지"
 			};
             int num = 0;
-            foreach (string key in array)
+            foreach (string key in keys)
             {
                 if (System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)) != 0 && text != "")
                 {
-                    string[] array3 = this.ini.IniReadValue(text, key, this.Address).Replace(", ", ",").Split(',');
-                    this.bread[num] = System.Convert.ToSingle(array3[0]);
-                    this.gold[num] = System.Convert.ToSingle(array3[1]);
+                    string[] costs = this.ini.IniReadValue(text, key, this.Address).Replace(", ", ",").Split(',');
+                    this.bread[num] = System.Convert.ToSingle(costs[0]);
+                    this.gold[num] = System.Convert.ToSingle(costs[1]);
                     num++;
                 }
             }
@@ -190,16 +190,16 @@ namespace emwarcalc2
                     {
                         return;
                     }
-                    string value2 = this.hero_num + " " + this.txt_heroname.Text + " " + this.cb_area.Text + " " + this.txt_pw1.Text + " " + this.txt_pw2.Text + " " + this.txt_pw3.Text + " " + this.txt_pw4.Text + " " + this.txt_study1.Text + " " + this.txt_study2.Text + " " + this.txt_study3.Text + " " + this.txt_study4.Text;
-                    this.ini.IniWriteValue("영웅", "영웅" + this.hero_num, value2, this.Address);
+                    string value = this.hero_num + " " + this.txt_heroname.Text + " " + this.cb_area.Text + " " + this.txt_pw1.Text + " " + this.txt_pw2.Text + " " + this.txt_pw3.Text + " " + this.txt_pw4.Text + " " + this.txt_study1.Text + " " + this.txt_study2.Text + " " + this.txt_study3.Text + " " + this.txt_study4.Text;
+                    this.ini.IniWriteValue("영웅", "영웅" + this.hero_num, value, this.Address);
                 }
                 else if (str == "삭제")
                 {
                     for (int i = this.hero_num + 1; i < System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)); i++)
                     {
-                        string[] array = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(' ');
-                        string value3 = System.Convert.ToInt16(array[0]) - 1 + " " + array[1] + " " + array[2] + " " + array[3] + " " + array[4] + " " + array[5] + " " + array[6] + " " + array[7] + " " + array[8] + " " + array[9] + " " + array[10];
-                        this.ini.IniWriteValue("영웅", "영웅" + (i - 1), value3, this.Address);
+                        string[] hero = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(' ');
+                        string value = System.Convert.ToInt16(hero[0]) - 1 + " " + hero[1] + " " + hero[2] + " " + hero[3] + " " + hero[4] + " " + hero[5] + " " + hero[6] + " " + hero[7] + " " + hero[8] + " " + hero[9] + " " + hero[10];
+                        this.ini.IniWriteValue("영웅", "영웅" + (i - 1), value, this.Address);
                         if (i + 1 == System.Convert.ToInt32(this.ini.IniReadValue("영웅", "영웅수", this.Address)))
                         {
                             this.ini.IniWriteValue("영웅", "영웅" + i, "", this.Address);
@@ -285,27 +285,27 @@ namespace emwarcalc2
                     this.lst_character_sub.Items.Clear();
                     for (int i = 0; i < num; i++)
                     {
-                        string[] array2 = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(' ');
-                        this.lst_character.Items.Add(array2[1]);
-                        this.lst_character_main.Items.Add(array2[1]);
-                        this.lst_character_sub.Items.Add(array2[1]);
+                        string[] hero = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(' ');
+                        this.lst_character.Items.Add(hero[1]);
+                        this.lst_character_main.Items.Add(hero[1]);
+                        this.lst_character_sub.Items.Add(hero[1]);
                     }
                     if (this.ini.IniReadValue("영웅", "선택영웅", this.Address) != "")
                     {
-                        string[] array3 = this.ini.IniReadValue("영웅", "영웅" + System.Convert.ToInt16(this.ini.IniReadValue("영웅", "선택영웅", this.Address)), this.Address).Split(' ');
-                        this.lst_character.SelectedItem = array3[1];
-                        this.lst_character_main.SelectedItem = array3[1];
-                        this.hero_num = System.Convert.ToInt16(array3[0]);
-                        this.txt_heroname.Text = array3[1];
-                        this.cb_area.Text = array3[2];
-                        this.txt_pw1.Text = array3[3];
-                        this.txt_pw2.Text = array3[4];
-                        this.txt_pw3.Text = array3[5];
-                        this.txt_pw4.Text = array3[6];
-                        this.txt_study1.Text = array3[7];
-                        this.txt_study2.Text = array3[8];
-                        this.txt_study3.Text = array3[9];
-                        this.txt_study4.Text = array3[10];
+                        string[] selected = this.ini.IniReadValue("영웅", "영웅" + System.Convert.ToInt16(this.ini.IniReadValue("영웅", "선택영웅", this.Address)), this.Address).Split(' ');
+                        this.lst_character.SelectedItem = selected[1];
+                        this.lst_character_main.SelectedItem = selected[1];
+                        this.hero_num = System.Convert.ToInt16(selected[0]);
+                        this.txt_heroname.Text = selected[1];
+                        this.cb_area.Text = selected[2];
+                        this.txt_pw1.Text = selected[3];
+                        this.txt_pw2.Text = selected[4];
+                        this.txt_pw3.Text = selected[5];
+                        this.txt_pw4.Text = selected[6];
+                        this.txt_study1.Text = selected[7];
+                        this.txt_study2.Text = selected[8];
+                        this.txt_study3.Text = selected[9];
+                        this.txt_study4.Text = selected[10];
                     }
                 }
             }
@@ -319,44 +319,44 @@ namespace emwarcalc2
                 //num = 1 : 우측 메인 부대 계산 영웅창 선택
                 //num = 2 : 정보탭 영웅 리스트 선택
                 //num = 3 : 도적/투석/계산 영웅 선택
-                int num2 = System.Convert.ToInt16(this.ini.IniReadValue("영웅", "영웅수", this.Address));
-                string text = "";
-                for (int i = 0; i < num2; i++)
+                int count = System.Convert.ToInt16(this.ini.IniReadValue("영웅", "영웅수", this.Address));
+                string name = "";
+                for (int i = 0; i < count; i++)
                 {
-                    string[] array2 = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(' ');
+                    string[] hero = this.ini.IniReadValue("영웅", "영웅" + i, this.Address).Split(' ');
                     if (num == 1)
                     {
-                        text = this.lst_character_main.SelectedItem.ToString();
+                        name = this.lst_character_main.SelectedItem.ToString();
                     }
                     else
                     {
                         if (num == 2)
                         {
-                            text = this.lst_character.SelectedItem.ToString();
+                            name = this.lst_character.SelectedItem.ToString();
                         }
                         else
                         {
                             if (num == 3)
                             {
-                                text = this.lst_character_sub.SelectedItem.ToString();
+                                name = this.lst_character_sub.SelectedItem.ToString();
                             }
                         }
                     }
-                    this.lst_character.SelectedItem = text;
-                    this.lst_character_main.SelectedItem = text;
-                    if (array2[1] == text)
+                    this.lst_character.SelectedItem = name;
+                    this.lst_character_main.SelectedItem = name;
+                    if (hero[1] == name)
                     {
-                        this.hero_num = System.Convert.ToInt16(array2[0]);
-                        this.txt_heroname.Text = array2[1];
-                        this.cb_area.Text = array2[2];
-                        this.txt_pw1.Text = array2[3];
-                        this.txt_pw2.Text = array2[4];
-                        this.txt_pw3.Text = array2[5];
-                        this.txt_pw4.Text = array2[6];
-                        this.txt_study1.Text = array2[7];
-                        this.txt_study2.Text = array2[8];
-                        this.txt_study3.Text = array2[9];
-                        this.txt_study4.Text = array2[10];
+                        this.hero_num = System.Convert.ToInt16(hero[0]);
+                        this.txt_heroname.Text = hero[1];
+                        this.cb_area.Text = hero[2];
+                        this.txt_pw1.Text = hero[3];
+                        this.txt_pw2.Text = hero[4];
+                        this.txt_pw3.Text = hero[5];
+                        this.txt_pw4.Text = hero[6];
+                        this.txt_study1.Text = hero[7];
+                        this.txt_study2.Text = hero[8];
+                        this.txt_study3.Text = hero[9];
+                        this.txt_study4.Text = hero[10];
                         break;
                     }
                 }
@@ -693,10 +693,10 @@ namespace emwarcalc2
             string text = this.ini.IniReadValue("몬스터", "선택몹", this.Address).Trim();
             if (text != "")
             {
-                string[] array = text.Split(',');
-                this.cb_mobname.Text = array[0];
-                this.txt_mobnum.Text = array[1];
-                this.txt_mobarm.Text = (System.Convert.ToInt32(array[1]) * System.Convert.ToInt32(this.ini.IniReadValue("몬스터", array[0], this.Address))).ToString("N0");
+                string[] mob = text.Split(',');
+                this.cb_mobname.Text = mob[0];
+                this.txt_mobnum.Text = mob[1];
+                this.txt_mobarm.Text = (System.Convert.ToInt32(mob[1]) * System.Convert.ToInt32(this.ini.IniReadValue("몬스터", mob[0], this.Address))).ToString("N0");
             }
         }
 
